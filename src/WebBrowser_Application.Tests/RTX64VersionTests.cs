@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using RennoLix.Internal;
 using Xunit;
 
@@ -17,6 +18,19 @@ namespace WebBrowser_Application.Tests
             Assert.Equal(RTX64Version.Assembly_STR, general + "." + RTX64Version.RTX64_BUILD);
             Assert.Equal(RTX64Version._PRODUCT_NAME_SDK, RTX64Version._PRODUCT_NAME + " SDK");
             Assert.Equal(RTX64Version._PRODUCT_NAME_EVALUATION, RTX64Version._PRODUCT_NAME + " Evaluation");
+        }
+
+        [Fact]
+        public void ProgramAssemblyCarriesTheVersionCompanyAndCopyright()
+        {
+            var assembly = typeof(RTX64Version).Assembly;
+            var info = FileVersionInfo.GetVersionInfo(assembly.Location);
+
+            Assert.Equal(RTX64Version.Assembly_STR, assembly.GetName().Version.ToString());
+            Assert.Equal(RTX64Version._COMPANY_NAME, info.CompanyName);
+            Assert.Equal(RTX64Version._COPYRIGHT, info.LegalCopyright);
+            Assert.Equal(RTX64Version._PRODUCT_NAME_FULL, info.ProductName);
+            Assert.Equal(RTX64Version.Assembly_STR, info.FileVersion);
         }
     }
 }
