@@ -71,11 +71,11 @@ namespace WebBrowser_Application
             if (doc.readyState != "complete")
                 return;
 
-            dynamic head = doc.createElement("script");
-            head.type = "text/javascript";
+            dynamic script = doc.createElement("script");
+            script.type = "text/javascript";
             // Returning true marks each script error as handled, so no error dialog is shown.
-            head.text = "window.onerror = function(msg,url,line){return true;}";
-            doc.head.appendChild(head);
+            script.text = "window.onerror = function(msg,url,line){return true;}";
+            doc.head.appendChild(script);
         }
 
         public void HideScriptErrors(System.Windows.Controls.WebBrowser wb, bool hide)
