@@ -82,13 +82,13 @@ namespace WebBrowser_Application
         {
             // ActiveXInstance is a non-public property reached by reflection; when it yields null,
             // Silent is left unchanged.
-            dynamic fld = wb.GetType().InvokeMember("ActiveXInstance",
+            dynamic activeX = wb.GetType().InvokeMember("ActiveXInstance",
                 System.Reflection.BindingFlags.GetProperty | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic,
                 null, wb, new object[] { });
 
-            if (fld != null)
+            if (activeX != null)
             {
-                fld.Silent = hide;
+                activeX.Silent = hide;
             }
         }
 
